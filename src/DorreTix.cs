@@ -1,0 +1,7 @@
+namespace GalreTia
+{
+    public class DorreTix
+    {
+        public static string licenseInfo = "";
+    }
+}
